@@ -1,0 +1,26 @@
+using System;
+using DevExpress.XtraPrinting.Localization;
+namespace Invoys.About
+{
+    public class CustomPreviewLocalizer:PreviewLocalizer
+    {
+        public override string GetLocalizedString(PreviewStringId id)
+        {
+            string result = "";
+            // Every requested id is written to the console before lookup, including FileName,
+            // whose override returns early.
+            Console.WriteLine(id.ToString());
+            switch (id)
+            {
+                case PreviewStringId.FileName:
+                    return "E-Fatura Dosyası Seçin.";
+
+                default:
+                    // Ids other than FileName keep the component's standard text.
+                    result= base.GetLocalizedString(id);
+                    break;
+            }
+            return result;
+        }
+    } 
+}
