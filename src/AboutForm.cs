@@ -55,9 +55,9 @@ namespace Invoys.About
 		/// A licensed state locks key entry and leaves only Remove active. An unlicensed state
 		/// clears the box and enables entry, copy and Apply.
 		/// </summary>
-		private void UpdateUiIfLicenced(bool b)
+		private void UpdateUiIfLicenced(bool isLicenced)
 		{
-			if (b)
+			if (isLicenced)
 			{
 				labelControlCaption.Text = Messages.GetLicencedUserInfo();
 				memoEditLicenseKey.Text = _bLicenseKey;
@@ -67,11 +67,11 @@ namespace Invoys.About
 				labelControlCaption.Text = Messages.GetUnlicencedUserInfo();
 				memoEditLicenseKey.Text = string.Empty;
 			}
-			computerUuid.Enabled = !b;
-			buttonCopyUuid.Enabled = !b;
-			memoEditLicenseKey.Enabled = !b;
-			applyButton.Enabled = !b;
-			removeButton.Enabled = b;
+			computerUuid.Enabled = !isLicenced;
+			buttonCopyUuid.Enabled = !isLicenced;
+			memoEditLicenseKey.Enabled = !isLicenced;
+			applyButton.Enabled = !isLicenced;
+			removeButton.Enabled = isLicenced;
 		}
 
 		private void barButtonItemClose_ItemClick(object sender, ItemClickEventArgs e)
