@@ -6,7 +6,6 @@ namespace Invoys.About
     {
         public override string GetLocalizedString(PreviewStringId id)
         {
-            string result = "";
             // Every requested id is written to the console before lookup, including FileName,
             // whose override returns early.
             Console.WriteLine(id.ToString());
@@ -17,10 +16,8 @@ namespace Invoys.About
 
                 default:
                     // Ids other than FileName keep the component's standard text.
-                    result= base.GetLocalizedString(id);
-                    break;
+                    return base.GetLocalizedString(id);
             }
-            return result;
         }
     } 
 }
