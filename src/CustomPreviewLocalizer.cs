@@ -7,7 +7,7 @@ namespace Invoys.About
         public override string GetLocalizedString(PreviewStringId id)
         {
             // Every requested id is written to the console before lookup, including FileName,
-            // whose override returns early.
+            // which has its own text.
             Console.WriteLine(id.ToString());
             switch (id)
             {
